@@ -115,12 +115,12 @@ namespace SuperMap.RealEstate.SaleStore.Running.References
             base.Channel.ReleaseSession();
         }
         
-        public APPROVED APPROVED_Insert(APPROVED aPPROVED, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.SaleStore.Running.Model.APPROVED APPROVED_Insert(SuperMap.RealEstate.SaleStore.Running.Model.APPROVED aPPROVED, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.APPROVED_Insert(aPPROVED, loggingInfo);
         }
         
-        public bool APPROVED_Update(APPROVED aPPROVED, ServiceLoggingInfo loggingInfo)
+        public bool APPROVED_Update(SuperMap.RealEstate.SaleStore.Running.Model.APPROVED aPPROVED, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.APPROVED_Update(aPPROVED, loggingInfo);
         }
@@ -130,17 +130,17 @@ namespace SuperMap.RealEstate.SaleStore.Running.References
             base.Channel.APPROVED_Delete(aPPROVED_ID, loggingInfo);
         }
         
-        public APPROVED APPROVED_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.SaleStore.Running.Model.APPROVED APPROVED_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.APPROVED_Search(parameters, loggingInfo);
         }
         
-        public BACKCOMMODITY BACKCOMMODITY_Insert(BACKCOMMODITY bACKCOMMODITY, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.SaleStore.Running.Model.BACKCOMMODITY BACKCOMMODITY_Insert(SuperMap.RealEstate.SaleStore.Running.Model.BACKCOMMODITY bACKCOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.BACKCOMMODITY_Insert(bACKCOMMODITY, loggingInfo);
         }
         
-        public bool BACKCOMMODITY_Update(BACKCOMMODITY bACKCOMMODITY, ServiceLoggingInfo loggingInfo)
+        public bool BACKCOMMODITY_Update(SuperMap.RealEstate.SaleStore.Running.Model.BACKCOMMODITY bACKCOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.BACKCOMMODITY_Update(bACKCOMMODITY, loggingInfo);
         }
@@ -150,17 +150,17 @@ namespace SuperMap.RealEstate.SaleStore.Running.References
             base.Channel.BACKCOMMODITY_Delete(bACKCOMMODITY_ID, loggingInfo);
         }
         
-        public BACKCOMMODITY BACKCOMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.SaleStore.Running.Model.BACKCOMMODITY BACKCOMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.BACKCOMMODITY_Search(parameters, loggingInfo);
         }
         
-        public LOSSPROFITGOODS LOSSPROFITGOODS_Insert(LOSSPROFITGOODS lOSSPROFITGOODS, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.SaleStore.Running.Model.LOSSPROFITGOODS LOSSPROFITGOODS_Insert(SuperMap.RealEstate.SaleStore.Running.Model.LOSSPROFITGOODS lOSSPROFITGOODS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.LOSSPROFITGOODS_Insert(lOSSPROFITGOODS, loggingInfo);
         }
         
-        public bool LOSSPROFITGOODS_Update(LOSSPROFITGOODS lOSSPROFITGOODS, ServiceLoggingInfo loggingInfo)
+        public bool LOSSPROFITGOODS_Update(SuperMap.RealEstate.SaleStore.Running.Model.LOSSPROFITGOODS lOSSPROFITGOODS, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.LOSSPROFITGOODS_Update(lOSSPROFITGOODS, loggingInfo);
         }
@@ -170,7 +170,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.References
             base.Channel.LOSSPROFITGOODS_Delete(lOSSPROFITGOODS_ID, loggingInfo);
         }
         
-        public LOSSPROFITGOODS LOSSPROFITGOODS_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.SaleStore.Running.Model.LOSSPROFITGOODS LOSSPROFITGOODS_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.LOSSPROFITGOODS_Search(parameters, loggingInfo);
         }
@@ -195,12 +195,12 @@ namespace SuperMap.RealEstate.SaleStore.Running.References
             return base.Channel.RECEIVECOMMODITY_Search(parameters, loggingInfo);
         }
         
-        public MODIFYFROMSTORAGE MODIFYFROMSTORAGE_Insert(MODIFYFROMSTORAGE mODIFYFROMSTORAGE, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.SaleStore.Running.Model.MODIFYFROMSTORAGE MODIFYFROMSTORAGE_Insert(SuperMap.RealEstate.SaleStore.Running.Model.MODIFYFROMSTORAGE mODIFYFROMSTORAGE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.MODIFYFROMSTORAGE_Insert(mODIFYFROMSTORAGE, loggingInfo);
         }
         
-        public bool MODIFYFROMSTORAGE_Update(MODIFYFROMSTORAGE mODIFYFROMSTORAGE, ServiceLoggingInfo loggingInfo)
+        public bool MODIFYFROMSTORAGE_Update(SuperMap.RealEstate.SaleStore.Running.Model.MODIFYFROMSTORAGE mODIFYFROMSTORAGE, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.MODIFYFROMSTORAGE_Update(mODIFYFROMSTORAGE, loggingInfo);
         }
@@ -210,17 +210,17 @@ namespace SuperMap.RealEstate.SaleStore.Running.References
             base.Channel.MODIFYFROMSTORAGE_Delete(mODIFYFROMSTORAGE_ID, loggingInfo);
         }
         
-        public MODIFYFROMSTORAGE MODIFYFROMSTORAGE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.SaleStore.Running.Model.MODIFYFROMSTORAGE MODIFYFROMSTORAGE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.MODIFYFROMSTORAGE_Search(parameters, loggingInfo);
         }
         
-        public PREPARECOMMODITY PREPARECOMMODITY_Insert(PREPARECOMMODITY pREPARECOMMODITY, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.SaleStore.Running.Model.PREPARECOMMODITY PREPARECOMMODITY_Insert(SuperMap.RealEstate.SaleStore.Running.Model.PREPARECOMMODITY pREPARECOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PREPARECOMMODITY_Insert(pREPARECOMMODITY, loggingInfo);
         }
         
-        public bool PREPARECOMMODITY_Update(PREPARECOMMODITY pREPARECOMMODITY, ServiceLoggingInfo loggingInfo)
+        public bool PREPARECOMMODITY_Update(SuperMap.RealEstate.SaleStore.Running.Model.PREPARECOMMODITY pREPARECOMMODITY, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PREPARECOMMODITY_Update(pREPARECOMMODITY, loggingInfo);
         }
@@ -230,7 +230,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.References
             base.Channel.PREPARECOMMODITY_Delete(pREPARECOMMODITY_ID, loggingInfo);
         }
         
-        public PREPARECOMMODITY PREPARECOMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
+        public SuperMap.RealEstate.SaleStore.Running.Model.PREPARECOMMODITY PREPARECOMMODITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo)
         {
             return base.Channel.PREPARECOMMODITY_Search(parameters, loggingInfo);
         }
