@@ -267,7 +267,8 @@ namespace SuperMap.RealEstate.SaleStore.Running.Service
             return InTransaction(() =>
             {
                 var log = new Dictionary<string, object> { ["row"] = key, ["table"] = table, ["action"] = sql.Substring(0, 6) };
-                log["before"] = Command($"SELECT to_jsonb(t)::text FROM {table} t WHERE {table}_ID = @row", log).ExecuteScalar();
+                log["before"] = loggingInfo == null || key == null ? null
+                    : Command($"SELECT to_jsonb(t)::text FROM {table} t WHERE {table}_ID = @row", log).ExecuteScalar();
                 DataTable rows = Query(sql, values);
                 if (loggingInfo != null && rows.Rows.Count > 0)
                 {
