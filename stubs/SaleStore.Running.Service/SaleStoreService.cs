@@ -21,7 +21,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Service
         private static string connectionString;
         private NpgsqlConnection connection;
         private NpgsqlTransaction transaction;
-        private long logTransactionID;
+        private long logTransactionID, logTransactionIDAtBegin;
 
         /// <summary>Creates what is missing of the schema, then opens the service at the address.</summary>
         public static ServiceHost Start(string address, string connectionString)
@@ -48,6 +48,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Service
         public void BeginTransaction()
         {
             transaction = Connection().BeginTransaction();
+            logTransactionIDAtBegin = logTransactionID;
         }
 
         public void CommitTransaction()
@@ -60,6 +61,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Service
         {
             transaction.Rollback();
             transaction = null;
+            logTransactionID = logTransactionIDAtBegin;
         }
 
         public void ReleaseSession()

@@ -69,6 +69,20 @@ namespace SuperMap.RealEstate.SaleStore.Running.References.Tests
             }
         }
 
+        [Fact]
+        public void ALogTransactionUndoneWithItsDatabaseTransactionIsStartedAgain()
+        {
+            using (var client = new ServiceClient())
+            {
+                client.BeginTransaction();
+                client.APPROVED_Insert(new Model.APPROVED { APPROVED_INFO = "undone" }, loggingInfo);
+                client.RollbackTransaction();
+                client.APPROVED_Insert(new Model.APPROVED { APPROVED_INFO = "kept" }, loggingInfo);
+
+                Assert.Equal(client.GetCurrLogTransactionID(), Log(client).Tables["LOG_TRANSACTION"].Rows.Cast<DataRow>().Single()["LOGTRANSACTION_ID"]);
+            }
+        }
+
         private DataSet Log(ServiceClient client)
         {
             return client.GetLogDataInfo(loggingInfo.LogTransaction_KeyValue, loggingInfo.LogTransaction_Model, loggingInfo.LogTransaction_State);
